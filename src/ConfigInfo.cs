@@ -41,8 +41,7 @@ namespace SYDEVIA
         {
             XmlDocument xd = new XmlDocument();
             // The file must already exist or this throws, leaving the defaults below in place.
-            string text = System.IO.File.ReadAllText(Application.StartupPath + @"\setting.xml"); 
-            xd.LoadXml(text);
+            xd.LoadXml(File.ReadAllText(Application.StartupPath + @"\setting.xml"));
 
             XmlNode xnRoot = xd.DocumentElement;
             XmlNodeList xnlist = xnRoot.SelectNodes("/root/timer");
